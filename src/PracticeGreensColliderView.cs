@@ -36,9 +36,7 @@ public class PracticeGreensColliderView : MonoBehaviour
     {
         Debug.Log("OnTriggerExit ball");
 
-        // Replay balls are not matched on exit, so a replay ball that enters and leaves still
-        // leaves IsBallInside true until Refresh or a live ball exits.
-        if (other.gameObject.name == "Prop_Ball::Old" || other.gameObject.name == "Prop_Ball::New")
+        if (other.gameObject.name == "Prop_Ball::Old" || other.gameObject.name == "Prop_Ball::New" || other.gameObject.name == "Prop_Ball::Replay")
         {
             IsBallInside = false;
         }

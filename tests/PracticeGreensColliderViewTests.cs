@@ -9,9 +9,9 @@ public class PracticeGreensColliderViewTests
         view.Init(new PracticeGreensTargetView());
         Program.Send(view, "OnTriggerEnter", "Prop_Flag");
         Assert.False(view.IsBallInsideCollider());
-        Program.Send(view, "OnTriggerEnter", "Prop_Ball::Old");
+        Program.Send(view, "OnTriggerEnter", "Prop_Ball::Replay");
         Assert.True(view.IsBallInsideCollider());
-        Program.Send(view, "OnTriggerExit", "Prop_Ball::Old");
+        Program.Send(view, "OnTriggerExit", "Prop_Ball::Replay");
         Assert.False(view.IsBallInsideCollider());
     }
 
